@@ -118,13 +118,12 @@ namespace DesertMirage
                     sb.AppendFormat("\"{0}\":\"{1}\",", name, valObj);
                     sb.Append(Environment.NewLine);
                 }
-                // Drops the trailing comma and the Environment.NewLine pair written after the last
-                // property, three characters in all on Windows. With zero properties this would
-                // cut into the "GUI" header instead.
-                sb.Length = sb.Length - 3;
+                // Drops the trailing comma and the Environment.NewLine written after the last
+                // property. With zero properties this would cut into the "GUI" header instead.
+                sb.Length = sb.Length - 1 - Environment.NewLine.Length;
                 sb.Append("}}");
 
-                string jsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "py\\", "desert_mirage_config.json");
+                string jsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "py", "desert_mirage_config.json");
                 System.IO.File.WriteAllText(jsonFile, sb.ToString());
                 sb.Length = 0;
 
@@ -133,15 +132,14 @@ namespace DesertMirage
                 {
                     //start python script process with config.json as argument
                     string pythonExe = pythonTextBox.Text;
-                    string pyScript = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "py\\", "desert_mirage_main.py");
+                    string pyScript = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "py", "desert_mirage_main.py");
                     string consoleLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "py_console.txt");
                     
 
                     System.Diagnostics.Process CMD = new System.Diagnostics.Process();
-                    // The trailing space is appended to the interpreter path as typed. The script
-                    // and config paths are quoted in the arguments below so that spaces in the
-                    // folder survive.
-                    CMD.StartInfo.FileName = String.Format("{0} ", pythonExe);
+                    // The interpreter path is started as typed. The script and config paths are
+                    // quoted in the arguments below so that spaces in the folder survive.
+                    CMD.StartInfo.FileName = pythonExe;
                     CMD.StartInfo.Arguments = String.Format("\"{0}\" \"{1}\"", pyScript, jsonFile);
                     CMD.StartInfo.UseShellExecute = false;
                     CMD.StartInfo.RedirectStandardOutput = true;
