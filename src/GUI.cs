@@ -20,7 +20,7 @@ namespace DesertMirage
 
         /// <summary>
         /// Run handler. It saves the form to reload_form.xml, writes py\desert_mirage_config.json,
-        /// runs desert_mirage_main.py with that config, and saves the script's stdout to
+        /// runs desert_mirage_main.py with that config, and saves the script's output to
         /// py_console.txt. The XML save has its own try, so a failure there is reported and the
         /// JSON step still runs.
         /// </summary>
@@ -110,10 +110,10 @@ namespace DesertMirage
                     valObj = prop.GetValue(myJSon);
                     if (valObj == null)
                     { valObj = ""; }
-                    else { valObj = valObj.ToString(); }
+                    else { valObj = valObj.ToString().Replace("\\", "\\\\").Replace("\"", "\\\""); }
 
-                    // Values go in unescaped, so a backslash or quote in a path or text box ends
-                    // up raw inside the JSON string. The config file is built by hand rather than
+                    // Backslashes and quotes in a path or text box are escaped above, so the value
+                    // stays one JSON string. The config file is built by hand rather than
                     // through a serializer.
                     sb.AppendFormat("\"{0}\":\"{1}\",", name, valObj);
                     sb.Append(Environment.NewLine);
@@ -143,22 +143,21 @@ namespace DesertMirage
                     CMD.StartInfo.Arguments = String.Format("\"{0}\" \"{1}\"", pyScript, jsonFile);
                     CMD.StartInfo.UseShellExecute = false;
                     CMD.StartInfo.RedirectStandardOutput = true;
+                    CMD.StartInfo.RedirectStandardError = true;
                     CMD.Start();
-                    // Standard output is read to the end before WaitForExit. Waiting first could
-                    // block if the script fills the pipe buffer. Standard error is not redirected,
-                    // so it is not captured in the log.
+                    // Both streams are read to the end before WaitForExit, standard error in the
+                    // background. Waiting first could block if the script fills a pipe buffer.
+                    System.Threading.Tasks.Task<string> CMD_err = CMD.StandardError.ReadToEndAsync();
                     string CMD_out = CMD.StandardOutput.ReadToEnd();
                     CMD.WaitForExit();
-                    // The exit code is read but nothing acts on it, so the finished notice shows
-                    // whenever the process starts and exits.
                     int ExitCode = CMD.ExitCode;
                     CMD.Close();
-                    //console log name
-                    System.IO.File.WriteAllText(consoleLog, CMD_out);
+                    //console log name, standard error follows the output
+                    System.IO.File.WriteAllText(consoleLog, CMD_out + CMD_err.Result);
                     
-                    // Reaching here means the process started and exited. Output problems appear
-                    // only in py_console.txt.
-                    finishedTextBox.Visible = true;
+                    // The finished notice shows only when the script exits with code 0. Its
+                    // problems appear in py_console.txt.
+                    finishedTextBox.Visible = ExitCode == 0;
 
                 }
                 catch (Exception err)
@@ -199,10 +198,23 @@ namespace DesertMirage
             if (File.Exists(path2reload))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(FormDataClass));
-                // The stream is closed only after every field is copied. If Deserialize throws,
-                // nothing closes it and no handler here catches the exception.
+                // The stream is closed once the file is read. If Deserialize throws, the error
+                // is shown and the form keeps its fields.
                 FileStream fs = new FileStream(path2reload, FileMode.Open, FileAccess.Read, FileShare.Read);
-                FormDataClass thisMeta = (FormDataClass)serializer.Deserialize(fs);
+                FormDataClass thisMeta;
+                try
+                {
+                    thisMeta = (FormDataClass)serializer.Deserialize(fs);
+                }
+                catch (Exception err)
+                {
+                    System.Windows.Forms.MessageBox.Show(err.Message);
+                    return;
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 singleCoilSensorIDTextBox.Text = thisMeta.singleCoilSensorID;
                 surveyTypeComboBox.Text = thisMeta.surveyType;
@@ -220,8 +232,6 @@ namespace DesertMirage
                 pythonTextBox.Text = thisMeta.pythonExe;
                 laneWidthTextBox.Text = thisMeta.laneWidthMask;
                 seedRadiusTextBox.Text = thisMeta.seedRadiusMask;
-
-                fs.Close();
             }
         }
 

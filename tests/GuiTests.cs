@@ -86,6 +86,7 @@ namespace DesertMirage.Tests
             {
                 Field<TextBox>(form, "responseChannelTextBox").Text = "Ch2";
                 Field<TextBox>(form, "laneWidthTextBox").Text = "1.5";
+                Field<TextBox>(form, "singleCoilSensorIDTextBox").Text = "A\\1 \"B\"";
                 form.seedsTextBox.Text = seedFile;
                 form.dataTextBox.Text = dataFolder;
                 form.pythonTextBox.Text = "/usr/bin/python3";
@@ -98,6 +99,7 @@ namespace DesertMirage.Tests
                 string console = File.ReadAllText(Path.Combine(AppFolder, "py_console.txt"));
                 Assert.Contains("ResponseChannel: Ch2", console);
                 Assert.Contains("LaneWidthMask: 1.5", console);
+                Assert.Contains("SingleCoilSensorID: A\\1 \"B\"", console);
                 Assert.Contains("SeedRadiusMask: 1.1", console);
                 Assert.Contains("Seed rows: 3", console);
                 Assert.Contains("Data files: 2", console);
