@@ -152,7 +152,7 @@ namespace DesertMirage
             this.runButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.runButton.UseMnemonic = false;
             this.runButton.UseVisualStyleBackColor = false;
-            this.runButton.Click += new System.EventHandler(this.doneButton_Click);
+            this.runButton.Click += new System.EventHandler(this.runButton_Click);
             // 
             // headerLabel
             // 
@@ -354,7 +354,7 @@ namespace DesertMirage
             this.DesertMirageToolTip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
             this.DesertMirageToolTip.ToolTipTitle = "Dry Tip:";
             this.DesertMirageToolTip.UseFading = false;
-            this.DesertMirageToolTip.Popup += new System.Windows.Forms.PopupEventHandler(this.saveButtonTip_Popup);
+            this.DesertMirageToolTip.Popup += new System.Windows.Forms.PopupEventHandler(this.DesertMirageToolTip_Popup);
             // 
             // label2
             // 
@@ -521,7 +521,7 @@ namespace DesertMirage
             this.reloadButton.Text = "Reload";
             this.reloadButton.UseMnemonic = false;
             this.reloadButton.UseVisualStyleBackColor = false;
-            this.reloadButton.Click += new System.EventHandler(this.repeatButton_Click);
+            this.reloadButton.Click += new System.EventHandler(this.reloadButton_Click);
             // 
             // seedsButton
             // 

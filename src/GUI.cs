@@ -24,7 +24,7 @@ namespace DesertMirage
         /// py_console.txt. The XML save has its own try, so a failure there is reported and the
         /// JSON step still runs.
         /// </summary>
-        private void doneButton_Click(object sender, EventArgs e)
+        private void runButton_Click(object sender, EventArgs e)
         {
             //what you want to do on Done
 
@@ -180,7 +180,7 @@ namespace DesertMirage
 
         }
 
-        private void saveButtonTip_Popup(object sender, PopupEventArgs e)
+        private void DesertMirageToolTip_Popup(object sender, PopupEventArgs e)
         {
 
         }
@@ -189,7 +189,7 @@ namespace DesertMirage
         /// Reload handler, wired to reloadButton. It hides the finished notice first. If
         /// reload_form.xml is missing it does nothing.
         /// </summary>
-        private void repeatButton_Click(object sender, EventArgs e)
+        private void reloadButton_Click(object sender, EventArgs e)
         {
             finishedTextBox.Visible = false;
 
