@@ -81,7 +81,7 @@ namespace DesertMirage
                 myJSon.StaticID3 = staticRecoveryTextBox.Text;
                 // This path repeats jsonFile below, so the file's own location also goes into the
                 // config.
-                myJSon.JsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "py\\", "desert_mirage_config.json"); ;
+                myJSon.JsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "py\\", "desert_mirage_config.json");
                 myJSon.SeedFile = seedsTextBox.Text;
                 myJSon.DataFolder = dataTextBox.Text;
                 myJSon.PythonExe = pythonTextBox.Text;
